@@ -72,6 +72,8 @@ namespace Urakkakymppi
         private void btnUusi_Click(object sender, EventArgs e)
         {
             asiakkaatBindingSource.AddNew();
+            // Mono's AddNew leaves the position where it was; the new row is the last one.
+            asiakkaatBindingSource.MoveLast();
             this.Text = "Asiakkaat - " + asiakkaatBindingSource.Count + " kontaktia";
         }
 

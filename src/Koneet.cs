@@ -6,6 +6,7 @@ namespace Urakkakymppi
         public Koneet()
         {
             InitializeComponent();
+            Sidonnat.TyhjäOnNull(this);
 
         }
         
@@ -57,6 +58,8 @@ namespace Urakkakymppi
         {
             // The new row is only written to the database after Tallenna.
             this.koneetBindingSource.AddNew();
+            // Mono's AddNew leaves the position where it was; the new row is the last one.
+            this.koneetBindingSource.MoveLast();
         }
 
         private void btnEnsimmäinen_Click(object sender, EventArgs e)

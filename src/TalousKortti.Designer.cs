@@ -1050,6 +1050,7 @@ namespace Urakkakymppi
             this.btnPoista.TabIndex = 78;
             this.btnPoista.Text = "Poista talousraportti";
             this.btnPoista.UseVisualStyleBackColor = false;
+            this.btnPoista.Click += new System.EventHandler(this.btnPoista_Click);
             // 
             // TalousKortti
             // 

@@ -23,6 +23,7 @@ namespace Urakkakymppi
         public TalousKortti()
         {
             InitializeComponent();
+            Sidonnat.TyhjäOnNull(this);
         }
 
         private void talousBindingNavigatorSaveItem_Click(object sender, EventArgs e)
@@ -30,6 +31,8 @@ namespace Urakkakymppi
             // Validate pushes pending control edits into the binding, and EndEdit commits the row
             // before UpdateAll writes the dataset.
             this.Validate();
+            // Mono's EndEdit pulls no control values, so each binding writes its value to the row itself.
+            foreach (Binding sidonta in this.talousBindingSource.CurrencyManager.Bindings) sidonta.WriteValue();
             this.talousBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.urakkakymppiDataSet);
         }
@@ -44,6 +47,8 @@ namespace Urakkakymppi
                 {
                     this.talousTableAdapter.Fill(this.urakkakymppiDataSet.Talous);
                     this.talousBindingSource.AddNew();     
+                    // Mono's AddNew leaves the position where it was; the new row is the last one.
+                    this.talousBindingSource.MoveLast();
                 }
                 catch (Exception) { }
             }
@@ -180,7 +185,7 @@ namespace Urakkakymppi
 
             try
             {
-                double r_tulos = (Convert.ToDouble(liikevoittoTextBox.Text) + Convert.ToDouble(poistot_ja_arvonalentumisetTextBox.Text) + Convert.ToDouble(rahoitustuotot_ja_kulutTextBox.Text) + Convert.ToDouble(tuloverotTextBox.Text) + Convert.ToDouble(muut_valittomat_verotTextBox.Text)) / Convert.ToDouble(liikevaihtoTextBox.Text) * 100;
+                double r_tulos = (Convert.ToDouble(liikevoittoTextBox.Text) + Convert.ToDouble(poistot_ja_arvonalentumisetTextBox.Text) + Convert.ToDouble(rahoitustuotot_ja_kulutTextBox.Text) - Convert.ToDouble(tuloverotTextBox.Text) - Convert.ToDouble(muut_valittomat_verotTextBox.Text)) / Convert.ToDouble(liikevaihtoTextBox.Text) * 100;
                 rahoitustulosLabel1.Text = r_tulos.ToString("0.##");
 
             }
@@ -211,6 +216,20 @@ namespace Urakkakymppi
             }
             catch (Exception) { };
 
+        }
+
+        private void btnPoista_Click(object sender, EventArgs e)
+        {
+            DialogResult result = MessageBox.Show("Poistetaanko talousraportti?", "Poista", MessageBoxButtons.YesNo);
+
+            if (result == DialogResult.Yes)
+            {
+                talousBindingSource.RemoveCurrent();
+                talousBindingSource.EndEdit();
+                talousTableAdapter.Update(urakkakymppiDataSet.Talous);
+                urakkakymppiDataSet.Talous.AcceptChanges();
+                Close();
+            }
         }
 
         }

@@ -37,6 +37,7 @@ namespace Urakkakymppi {
             // Windows Form Designerin tarvitsema
             //
             InitializeComponent();
+            Sidonnat.TyhjäOnNull(this);
         }
 
         /// <summary>
