@@ -53,6 +53,7 @@ namespace Urakkakymppi
             this.talousDataGridView.AllowUserToAddRows = false;
             this.talousDataGridView.AllowUserToDeleteRows = false;
             this.talousDataGridView.AutoGenerateColumns = false;
+            this.talousDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.talousDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.alkupvmColumn,
             this.loppupvmColumn,

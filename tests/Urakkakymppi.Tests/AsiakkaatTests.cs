@@ -6,7 +6,7 @@ namespace Urakkakymppi.Tests
     public class AsiakkaatTests : Lomaketesti
     {
         [Fact]
-        public void KaksiUuttaAsiakastaTallentuvat()
+        public void KaksiUuttaAsiakastaTallentuvatJaPoistuvat()
         {
             Asiakkaat lomake = Näytä(new Asiakkaat());
             TextBox asiakas = Kenttä<TextBox>(lomake, "asiakasTextBox");
@@ -23,6 +23,10 @@ namespace Urakkakymppi.Tests
             Assert.Equal("Rakennus Oy", asiakas.Text);
             Napsauta(lomake, "btnViimeinen");
             Assert.Equal("Kunta", asiakas.Text);
+
+            Dialogissa(() => Napsauta(lomake, "btnPoista"), viesti => viesti.DialogResult = DialogResult.Yes);
+            Assert.Equal(0L, Suorita("SELECT COUNT(*) FROM [Asiakkaat] WHERE [Asiakas] = ?", "Kunta"));
+            Assert.Equal("Asiakkaat - 1 kontaktia", lomake.Text);
         }
 
         [Fact]

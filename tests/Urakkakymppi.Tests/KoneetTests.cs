@@ -6,8 +6,9 @@ namespace Urakkakymppi.Tests
     public class KoneetTests : Lomaketesti
     {
         [Fact]
-        public void UusiKoneTallentuuTuntikustannuksineen()
+        public void UusiKoneTallentuuJaPoistuu()
         {
+            Suorita("INSERT INTO [Koneet] ([Kone], [Tuntikustannus]) VALUES (?, ?)", "Jyrä", 50.0);
             Koneet lomake = Näytä(new Koneet());
             Napsauta(lomake, "btnUusi");
             Kirjoita(Kenttä<TextBox>(lomake, "koneTextBox"), "Kaivinkone");
@@ -15,6 +16,9 @@ namespace Urakkakymppi.Tests
             Napsauta(lomake, "btnTallenna");
 
             Assert.Equal(75.5, Suorita("SELECT [Tuntikustannus] FROM [Koneet] WHERE [Kone] = ?", "Kaivinkone"));
+
+            Dialogissa(() => Napsauta(lomake, "btnPoista"), viesti => viesti.DialogResult = DialogResult.Yes);
+            Assert.Equal("Jyrä", Suorita("SELECT [Kone] FROM [Koneet]"));
         }
 
         [Fact]

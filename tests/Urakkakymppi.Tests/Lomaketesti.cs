@@ -83,16 +83,19 @@ namespace Urakkakymppi.Tests
         protected static void Dialogissa(Action avaa, Action<Form> tee)
         {
             int ennen = Application.OpenForms.Count;
+            Form dialogi = null;
+            DateTime raja = DateTime.MaxValue;
             Exception virhe = null;
             using (Timer ajastin = new Timer())
             {
                 ajastin.Interval = 50;
                 ajastin.Tick += (s, e) =>
                 {
-                    Form dialogi = Application.OpenForms.Count > ennen ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
-                    if (dialogi != null && dialogi.Visible)
+                    Form uusin = Application.OpenForms.Count > ennen ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+                    if (dialogi == null && uusin != null && uusin.Visible)
                     {
-                        ajastin.Stop();
+                        dialogi = uusin;
+                        raja = DateTime.Now.AddSeconds(10);
                         try
                         {
                             tee(dialogi);
@@ -100,8 +103,14 @@ namespace Urakkakymppi.Tests
                         catch (Exception poikkeus)
                         {
                             virhe = poikkeus;
-                            dialogi.Close();
+                            dialogi.Dispose();
                         }
+                    }
+                    else if (dialogi != null && !dialogi.IsDisposed && DateTime.Now > raja)
+                    {
+                        // A dialog that does not close would keep the test waiting for ever.
+                        virhe = new Exception(dialogi.Text + " did not close");
+                        dialogi.Dispose();
                     }
                 };
                 ajastin.Start();
