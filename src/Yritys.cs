@@ -13,6 +13,8 @@ namespace Urakkakymppi
         private void yritysBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             this.Validate();
+            // Mono's EndEdit pulls no control values, so each binding writes its value to the row itself.
+            foreach (Binding sidonta in this.yritysBindingSource.CurrencyManager.Bindings) sidonta.WriteValue();
             // EndEdit commits the current row's pending edit; without it UpdateAll finds no change
             // and the last typed values are not saved.
             this.yritysBindingSource.EndEdit();
