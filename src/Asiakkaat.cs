@@ -39,8 +39,8 @@ namespace Urakkakymppi
             try
             {
                 // A negative Asiakas_id marks a row not yet saved, so it is saved and refilled
-                // before its work sites open. Any failure here, including a non-numeric id label,
-                // is ignored and the dialog still opens.
+                // before its work sites open. A non-numeric id label is ignored; a failed save is
+                // shown and the dialog does not open.
                 if (Convert.ToInt32(asiakas_idLabel1.Text) < 0)
                 {
                     this.asiakkaatBindingNavigatorSaveItem_Click(sender, e);
@@ -49,8 +49,13 @@ namespace Urakkakymppi
                     this.asiakkaatBindingSource.MoveLast();
                 }
             }
-            catch (Exception)
+            catch (FormatException)
             {
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Asiakasta ei talletettu tietokantaan.\n" + ex.Message, "Virhe!");
+                return;
             }
 
             AsiakkaanTyömaat au = new AsiakkaanTyömaat();

@@ -40,7 +40,7 @@ namespace Urakkakymppi
         private void TalousKortti_Load(object sender, EventArgs e)
         {
             // "Lisää" opens a blank new row. Any other value loads the record whose id is in
-            // LisäTieto. Errors are swallowed, leaving the form empty.
+            // LisäTieto. An error in loading the record is shown, and the form stays empty.
             if (uusi == "Lisää")
             {  
                 try
@@ -58,7 +58,7 @@ namespace Urakkakymppi
                 {
                     this.talousTableAdapter.TietueHaku(this.urakkakymppiDataSet.Talous, Convert.ToInt32(lisätieto));
                 }
-                catch (Exception) { }
+                catch (Exception) { MessageBox.Show("Ei tietokantayhteyttä.", "Virhe!"); }
             }
         }
 
@@ -66,7 +66,7 @@ namespace Urakkakymppi
         {
             try
             {
-                // If saving throws, no message is shown and the form stays open.
+                // If saving throws, the error is shown and the form stays open.
                 this.talousBindingNavigatorSaveItem_Click(sender, e);
 
                 DialogResult vastaus = MessageBox.Show("Muutokset talletettu tietokantaan. Suljetaan lomake.", "Muutokset talletettu", MessageBoxButtons.OKCancel);
@@ -76,7 +76,10 @@ namespace Urakkakymppi
                     Close();
                 }
             }
-            catch(Exception){}
+            catch(Exception ex)
+            {
+                MessageBox.Show("Muutoksia ei talletettu tietokantaan.\n" + ex.Message, "Virhe!");
+            }
         }
 
         private void btnTuloslaskelma_Click(object sender, EventArgs e)
@@ -94,10 +97,10 @@ namespace Urakkakymppi
                 liikevoittoTextBox.Text = liikevoit.ToString("0.##"); //Pyöristetään kahden desimaali tarkkuuteen
 
             }
-            catch (Exception) { };
+            catch (Exception) { liikevoittoTextBox.Text = ""; };
 
             // Each step reads the previous subtotal back from its text box, so the order must
-            // stay. If a step fails, later steps use whatever text that box already held.
+            // stay. A step that fails empties its box, so the later steps fail too.
             try
             {
                 double liikevoit = Convert.ToDouble(liikevoittoTextBox.Text);
@@ -105,7 +108,7 @@ namespace Urakkakymppi
                 double voitto_ennen_satunnaisia = liikevoit + rahoitus;
                 voitto_ennen_satunnaisia_eriaTextBox.Text = voitto_ennen_satunnaisia.ToString("0.##");
             }
-            catch (Exception) { };
+            catch (Exception) { voitto_ennen_satunnaisia_eriaTextBox.Text = ""; };
 
             try
             {
@@ -114,7 +117,7 @@ namespace Urakkakymppi
                 double voitto_ennen_tilinpaatossiirtoja_ja_veroja = voitto_ennen_satun + satun;
                 voitto_ennen_tilinpaatossiirtoja_ja_verojaTextBox.Text = voitto_ennen_tilinpaatossiirtoja_ja_veroja.ToString("0.##");
             }
-            catch (Exception) { };
+            catch (Exception) { voitto_ennen_tilinpaatossiirtoja_ja_verojaTextBox.Text = ""; };
 
             try
             {
@@ -126,7 +129,7 @@ namespace Urakkakymppi
                 double voitto = voitto_ennen_verojen+tilinpaatossiir-tuloverot-muut_valittomat;
                 tilikauden_voittoTextBox.Text = voitto.ToString("0.##");
             }
-            catch (Exception) { };
+            catch (Exception) { tilikauden_voittoTextBox.Text = ""; };
         }
 
         private void btnTase_Click(object sender, EventArgs e)
@@ -141,7 +144,7 @@ namespace Urakkakymppi
                 vastattavaa_yhteensaTextBox.Text = Convert.ToString(vastattavaa);
 
             }
-            catch (Exception) { };
+            catch (Exception) { vastaavaa_yhteensaTextBox.Text = vastattavaa_yhteensaTextBox.Text = ""; };
         }
 
         //Tunnusluvut
@@ -161,7 +164,7 @@ namespace Urakkakymppi
                 double p_kno2 = p_kk / Convert.ToDouble(vastaavaa_yhteensaTextBox.Text);
                 paaoman_kiertonopeusLabel1.Text = p_kno2.ToString("0.##");
             }
-            catch (Exception) { };
+            catch (Exception) { paaoman_kiertonopeusLabel1.Text = ""; };
 
             try
             {
@@ -171,7 +174,7 @@ namespace Urakkakymppi
                 liikevoittoprosenttiLabel1.Text = p_kno.ToString("0.##");
                 
             }
-            catch (Exception) { };
+            catch (Exception) { liikevoittoprosenttiLabel1.Text = ""; };
 
             try
             {
@@ -181,7 +184,7 @@ namespace Urakkakymppi
                 paaoman_tuottoprosenttiLabel1.Text = p_lause.ToString("0.##");
 
             }
-            catch (Exception) { };
+            catch (Exception) { paaoman_tuottoprosenttiLabel1.Text = ""; };
 
             try
             {
@@ -189,7 +192,7 @@ namespace Urakkakymppi
                 rahoitustulosLabel1.Text = r_tulos.ToString("0.##");
 
             }
-            catch (Exception) { };
+            catch (Exception) { rahoitustulosLabel1.Text = ""; };
 
             try
             {
@@ -198,7 +201,7 @@ namespace Urakkakymppi
                 quick_ratioLabel1.Text = q_ratio.ToString("0.##");
 
             }
-            catch (Exception) { };
+            catch (Exception) { quick_ratioLabel1.Text = ""; };
 
             try
             {
@@ -206,7 +209,7 @@ namespace Urakkakymppi
                 current_ratioLabel1.Text = c_ratio.ToString("0.##");
 
             }
-            catch (Exception) { };
+            catch (Exception) { current_ratioLabel1.Text = ""; };
 
             try
             {
@@ -214,7 +217,7 @@ namespace Urakkakymppi
                 omavaraisuusasteLabel1.Text = omav_aste.ToString("0.##");
 
             }
-            catch (Exception) { };
+            catch (Exception) { omavaraisuusasteLabel1.Text = ""; };
 
         }
 

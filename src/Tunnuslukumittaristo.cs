@@ -84,6 +84,7 @@ namespace Urakkakymppi {
         {
             Tunnusluvut tunnus = new Tunnusluvut();
             tunnus.ShowDialog();
+            tunnus.Dispose();
 
         }
 

@@ -67,6 +67,22 @@ namespace Urakkakymppi.Tests
             });
         }
 
+        [Fact]
+        public void EpäonnistunutTallennusEiAvaaTyömaita()
+        {
+            Asiakkaat lomake = Näytä(new Asiakkaat());
+            Napsauta(lomake, "btnUusi");
+            Kirjoita(Kenttä<TextBox>(lomake, "asiakasTextBox"), "Rakennus Oy");
+            Suorita("DROP TABLE [Asiakkaat]");
+
+            // The failed save is shown, and the work sites of a customer that was never saved don't open.
+            Dialogissa(() => Napsauta(lomake, "btnHae"), viesti =>
+            {
+                Assert.Equal("Virhe!", viesti.Text);
+                viesti.Close();
+            });
+        }
+
         private static string[] Työmaat(Form dialogi)
         {
             DataGridView ruudukko = Kenttä<DataGridView>(dialogi, "tyomaatDataGridView");

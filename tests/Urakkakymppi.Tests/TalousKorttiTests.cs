@@ -12,21 +12,7 @@ namespace Urakkakymppi.Tests
             TalousKortti kortti = Näytä(new TalousKortti { UusiTietue = "Lisää" });
             Kenttä<DateTimePicker>(kortti, "alkupvmDateTimePicker").Value = new DateTime(2026, 1, 1);
             Kenttä<DateTimePicker>(kortti, "loppupvmDateTimePicker").Value = new DateTime(2026, 7, 2);
-            string[,] luvut =
-            {
-                { "liikevaihtoTextBox", "1000" }, { "materiaalit_ja_palvelutTextBox", "500" },
-                { "henkilostokulutTextBox", "300" }, { "poistot_ja_arvonalentumisetTextBox", "20" },
-                { "liiketoiminnan_muut_kulutTextBox", "80" }, { "rahoitustuotot_ja_kulutTextBox", "-10" },
-                { "satunnaiset_eratTextBox", "0" }, { "tilinpaatossiirrotTextBox", "0" },
-                { "tuloverotTextBox", "15" }, { "muut_valittomat_verotTextBox", "5" },
-                { "kayttoomaisuusTextBox", "1" }, { "vaihto_omaisuusTextBox", "0" }, { "rahoitusomaisuusTextBox", "1" },
-                { "oma_paaomaTextBox", "1" }, { "pitka_aikainen_vieras_paaomaTextBox", "0" },
-                { "lyhytaikainen_vieras_paaomaTextBox", "1" },
-            };
-            for (int i = 0; i < luvut.GetLength(0); i++)
-            {
-                Kirjoita(Kenttä<TextBox>(kortti, luvut[i, 0]), luvut[i, 1]);
-            }
+            Täytä(kortti);
             Napsauta(kortti, "btnTuloslaskelma");
             Napsauta(kortti, "btnTase");
             Napsauta(kortti, "btnTunnusluvut");
@@ -55,6 +41,43 @@ namespace Urakkakymppi.Tests
         }
 
         [Fact]
+        public void LukukelvotonRuutuTyhjentääSiitäLasketut()
+        {
+            TalousKortti kortti = Näytä(new TalousKortti { UusiTietue = "Lisää" });
+            Täytä(kortti);
+            Napsauta(kortti, "btnTuloslaskelma");
+            Napsauta(kortti, "btnTase");
+            Napsauta(kortti, "btnTunnusluvut");
+            Kirjoita(Kenttä<TextBox>(kortti, "liikevaihtoTextBox"), "");
+            Kirjoita(Kenttä<TextBox>(kortti, "kayttoomaisuusTextBox"), "");
+            Napsauta(kortti, "btnTuloslaskelma");
+            Napsauta(kortti, "btnTase");
+            Napsauta(kortti, "btnTunnusluvut");
+
+            // No figure is left from the earlier inputs, nor computed from one that was.
+            foreach (string ruutu in new[] { "liikevoittoTextBox", "voitto_ennen_satunnaisia_eriaTextBox", "tilikauden_voittoTextBox", "vastaavaa_yhteensaTextBox" })
+            {
+                Assert.Equal("", Kenttä<TextBox>(kortti, ruutu).Text);
+            }
+            Assert.Equal("", Kenttä<Label>(kortti, "liikevoittoprosenttiLabel1").Text);
+            Assert.Equal("", Kenttä<Label>(kortti, "omavaraisuusasteLabel1").Text);
+            Assert.Equal("1", Kenttä<Label>(kortti, "quick_ratioLabel1").Text);
+        }
+
+        [Fact]
+        public void EpäonnistunutTallennusNäytetään()
+        {
+            TalousKortti kortti = Näytä(new TalousKortti { UusiTietue = "Lisää" });
+            Kirjoita(Kenttä<TextBox>(kortti, "liikevaihtoTextBox"), "1000");
+            Suorita("DROP TABLE [Talous]");
+            string otsikko = null;
+            Dialogissa(() => Napsauta(kortti, "btnTallenna"), viesti => { otsikko = viesti.Text; viesti.Close(); });
+
+            Assert.Equal("Virhe!", otsikko);
+            Assert.True(kortti.Visible);
+        }
+
+        [Fact]
         public void PoistaPoistaaVahvistuksenJälkeen()
         {
             Suorita("INSERT INTO [Talous] ([Liikevaihto]) VALUES (?)", 500.0);
@@ -66,6 +89,26 @@ namespace Urakkakymppi.Tests
 
             Assert.Equal(0L, Suorita("SELECT COUNT(*) FROM [Talous]"));
             Assert.False(kortti.Visible);
+        }
+
+        private static readonly string[,] Luvut =
+        {
+            { "liikevaihtoTextBox", "1000" }, { "materiaalit_ja_palvelutTextBox", "500" },
+            { "henkilostokulutTextBox", "300" }, { "poistot_ja_arvonalentumisetTextBox", "20" },
+            { "liiketoiminnan_muut_kulutTextBox", "80" }, { "rahoitustuotot_ja_kulutTextBox", "-10" },
+            { "satunnaiset_eratTextBox", "0" }, { "tilinpaatossiirrotTextBox", "0" },
+            { "tuloverotTextBox", "15" }, { "muut_valittomat_verotTextBox", "5" },
+            { "kayttoomaisuusTextBox", "1" }, { "vaihto_omaisuusTextBox", "0" }, { "rahoitusomaisuusTextBox", "1" },
+            { "oma_paaomaTextBox", "1" }, { "pitka_aikainen_vieras_paaomaTextBox", "0" },
+            { "lyhytaikainen_vieras_paaomaTextBox", "1" },
+        };
+
+        private static void Täytä(TalousKortti kortti)
+        {
+            for (int i = 0; i < Luvut.GetLength(0); i++)
+            {
+                Kirjoita(Kenttä<TextBox>(kortti, Luvut[i, 0]), Luvut[i, 1]);
+            }
         }
     }
 }
