@@ -58,10 +58,10 @@ namespace Urakkakymppi
                 return;
             }
 
-            AsiakkaanTyömaat au = new AsiakkaanTyömaat();
+            AsiakkaanTyömaat työmaat = new AsiakkaanTyömaat();
             // The dialog gets the customer's name, not its id.
-            au.LisäTieto = this.asiakasTextBox.Text;
-            au.ShowDialog();
+            työmaat.LisäTieto = this.asiakasTextBox.Text;
+            työmaat.ShowDialog();
         }
 
         private void btnEdellinen_Click(object sender, EventArgs e)

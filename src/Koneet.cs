@@ -39,8 +39,8 @@ namespace Urakkakymppi
 
         private void btnHae_Click(object sender, EventArgs e)
         {
-            KoneHaku NP = new KoneHaku();
-            NP.ShowDialog();
+            KoneHaku haku = new KoneHaku();
+            haku.ShowDialog();
 
             try
             {
@@ -90,8 +90,8 @@ namespace Urakkakymppi
 
         private void btnPoista_Click(object sender, EventArgs e)
         {
-            var SF = System.Windows.Forms.MessageBox.Show("Poistetaanko " + koneTextBox.Text + "?", "Huomio", System.Windows.Forms.MessageBoxButtons.YesNo);
-            if (SF == System.Windows.Forms.DialogResult.Yes)
+            var vastaus = System.Windows.Forms.MessageBox.Show("Poistetaanko " + koneTextBox.Text + "?", "Huomio", System.Windows.Forms.MessageBoxButtons.YesNo);
+            if (vastaus == System.Windows.Forms.DialogResult.Yes)
             {
                 this.koneetBindingSource.RemoveCurrent();
                 this.koneetBindingSource.EndEdit();
@@ -104,8 +104,8 @@ namespace Urakkakymppi
 
         private void btnLopeta_Click(object sender, EventArgs e)
         {
-            var SF = System.Windows.Forms.MessageBox.Show("Sulje lomake?", "Sulje", System.Windows.Forms.MessageBoxButtons.OKCancel);
-            if (SF == System.Windows.Forms.DialogResult.OK)
+            var vastaus = System.Windows.Forms.MessageBox.Show("Sulje lomake?", "Sulje", System.Windows.Forms.MessageBoxButtons.OKCancel);
+            if (vastaus == System.Windows.Forms.DialogResult.OK)
             {
                 this.Close();
             }

@@ -137,8 +137,8 @@ namespace Urakkakymppi {
             this.btnTallenna = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.tuotantoTextBox = new System.Windows.Forms.TextBox();
-            System.Windows.Forms.Label tuotantoid;
-            tuotantoid = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label tuotantoLabel;
+            tuotantoLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label talousLabel;
             talousLabel = new System.Windows.Forms.Label();
             this.talousTextBox = new System.Windows.Forms.TextBox();
@@ -153,14 +153,14 @@ namespace Urakkakymppi {
             this.panel3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tuotantoid
+            // tuotantoLabel
             // 
-            tuotantoid.AutoSize = true;
-            tuotantoid.Location = new System.Drawing.Point(12, 39);
-            tuotantoid.Name = "tuotantoLabel";
-            tuotantoid.Size = new System.Drawing.Size(71, 18);
-            tuotantoid.TabIndex = 2;
-            tuotantoid.Text = "Tuotanto:";
+            tuotantoLabel.AutoSize = true;
+            tuotantoLabel.Location = new System.Drawing.Point(12, 39);
+            tuotantoLabel.Name = "tuotantoLabel";
+            tuotantoLabel.Size = new System.Drawing.Size(71, 18);
+            tuotantoLabel.TabIndex = 2;
+            tuotantoLabel.Text = "Tuotanto:";
             // 
             // talousLabel
             // 
@@ -245,7 +245,7 @@ namespace Urakkakymppi {
             this.panel3.Controls.Add(this.btnLopeta);
             this.panel3.Controls.Add(this.btnTallenna);
             this.panel3.Controls.Add(this.label1);
-            this.panel3.Controls.Add(tuotantoid);
+            this.panel3.Controls.Add(tuotantoLabel);
             this.panel3.Controls.Add(this.tuotantoTextBox);
             this.panel3.Controls.Add(talousLabel);
             this.panel3.Controls.Add(this.talousTextBox);
