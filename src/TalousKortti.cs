@@ -158,11 +158,11 @@ namespace Urakkakymppi
             try
             {
                 // Example: revenue 500 over 182 days gives 500 / 182 * 365 ≈ 1002.75.
-                double p_kk = (Convert.ToDouble(liikevaihtoTextBox.Text) / Convert.ToDouble(paivia) * 365);// Muunnetaan liikevaihto vuositasolle.
+                double liikev_vuosi = (Convert.ToDouble(liikevaihtoTextBox.Text) / paivia * 365);// Muunnetaan liikevaihto vuositasolle.
                 // Total assets are read from the text box that btnTase fills, so the balance sheet
                 // totals must be calculated before this.
-                double p_kno2 = p_kk / Convert.ToDouble(vastaavaa_yhteensaTextBox.Text);
-                paaoman_kiertonopeusLabel1.Text = p_kno2.ToString("0.##");
+                double p_kno = liikev_vuosi / Convert.ToDouble(vastaavaa_yhteensaTextBox.Text);
+                paaoman_kiertonopeusLabel1.Text = p_kno.ToString("0.##");
             }
             catch (Exception) { paaoman_kiertonopeusLabel1.Text = ""; };
 
@@ -170,8 +170,8 @@ namespace Urakkakymppi
             {
                 // Operating profit comes from the box that btnTuloslaskelma fills, not from the
                 // inputs.
-                double p_kno = Convert.ToDouble(liikevoittoTextBox.Text) / Convert.ToDouble(liikevaihtoTextBox.Text) * 100;
-                liikevoittoprosenttiLabel1.Text = p_kno.ToString("0.##");
+                double liikev_pros = Convert.ToDouble(liikevoittoTextBox.Text) / Convert.ToDouble(liikevaihtoTextBox.Text) * 100;
+                liikevoittoprosenttiLabel1.Text = liikev_pros.ToString("0.##");
                 
             }
             catch (Exception) { liikevoittoprosenttiLabel1.Text = ""; };
@@ -179,9 +179,9 @@ namespace Urakkakymppi
             try
             {
                 // Only the profit is scaled to a year; total assets are used as entered.
-                double liik_voit_p = Convert.ToDouble(liikevoittoTextBox.Text) / Convert.ToDouble(paivia) * 365;
-                double p_lause = liik_voit_p / Convert.ToDouble(vastaavaa_yhteensaTextBox.Text) * 100;
-                paaoman_tuottoprosenttiLabel1.Text = p_lause.ToString("0.##");
+                double liik_voit_p = Convert.ToDouble(liikevoittoTextBox.Text) / paivia * 365;
+                double p_tuotto = liik_voit_p / Convert.ToDouble(vastaavaa_yhteensaTextBox.Text) * 100;
+                paaoman_tuottoprosenttiLabel1.Text = p_tuotto.ToString("0.##");
 
             }
             catch (Exception) { paaoman_tuottoprosenttiLabel1.Text = ""; };
